@@ -4,6 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Schema;
+using Trademe.ApiWrapper;
 
 [Serializable]
 [DebuggerStepThrough]

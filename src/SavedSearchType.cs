@@ -1,0 +1,47 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Schema;
+
+[Serializable]
+[GeneratedCode("xsd", "2.0.50727.3038")]
+[XmlType(Namespace = "http://api.trademe.co.nz/v1")]
+public enum SavedSearchType
+{
+
+    General,
+
+    UsedMotors,
+
+    MotorBoat,
+
+    MotorBike,
+
+    Residential,
+
+    Rental,
+
+    CommercialSale,
+
+    CommercialLease,
+
+    Rural,
+
+    Lifestyle,
+
+    Flatmate,
+
+    OpenHomes,
+
+    Retirement,
+
+    Job,
+
+    NewHomes,
+
+    Caravan,
+
+    Motorhome
+}
