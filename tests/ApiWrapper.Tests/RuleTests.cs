@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Linq;
 using Trademe.ApiWrapper;
 using Xunit;
 using static Messages;
