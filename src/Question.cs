@@ -33,6 +33,8 @@ public class Question : ExtensibleDataObject
 
     private DateTime answerDateField;
 
+    private bool answerDateFieldSpecified;
+
     private Member askingMemberField;
 
     public int ListingId
@@ -144,6 +146,19 @@ public class Question : ExtensibleDataObject
         set
         {
             this.answerDateField = value;
+        }
+    }
+
+    [XmlIgnore()]
+    public bool AnswerDateSpecified
+    {
+        get
+        {
+            return this.answerDateFieldSpecified;
+        }
+        set
+        {
+            this.answerDateFieldSpecified = value;
         }
     }
 

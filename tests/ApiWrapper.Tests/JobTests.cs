@@ -91,13 +91,16 @@ public class JobTests
         Assert.Equal(new DateTime(2026, 12, 1, 9, 0, 0), questions[0].CommentDate);
         Assert.Equal("ann", questions[0].AskingMember.Nickname);
         Assert.Equal(2, questions[1].ListingQuestionId);
+        Assert.Null(At(Write(questions[1]), "AnswerDate"));
         Question other = Read<ListingsUnansweredQuestionsResponse>($"<ListingsUnansweredQuestionsResponse {Ns}><ListingsUnansweredQuestionsResult>"
             + "<Question><ListingId>101</ListingId><AskingMember><MemberId>9</MemberId></AskingMember></Question></ListingsUnansweredQuestionsResult></ListingsUnansweredQuestionsResponse>").ListingsUnansweredQuestionsResult.Question[0];
         Assert.Equal(101, other.ListingId);
         Assert.Equal(9, other.AskingMember.MemberId);
 
         Assert.Equal("Yes", At(Write(new ListingAnswerQuestion { answer = "Yes" }), "answer"));
-        Assert.Equal("Yes", Read<ListingAnswerQuestionResponse>($"<ListingAnswerQuestionResponse {Ns}><ListingAnswerQuestionResult><Answer>Yes</Answer></ListingAnswerQuestionResult></ListingAnswerQuestionResponse>").ListingAnswerQuestionResult.Answer);
+        Question answered = Read<ListingAnswerQuestionResponse>($"<ListingAnswerQuestionResponse {Ns}><ListingAnswerQuestionResult><Answer>Yes</Answer><AnswerDate>2026-12-02T10:00:00</AnswerDate></ListingAnswerQuestionResult></ListingAnswerQuestionResponse>").ListingAnswerQuestionResult;
+        Assert.Equal("Yes", answered.Answer);
+        Assert.Equal("2026-12-02T10:00:00", At(Write(answered), "AnswerDate"));
         Assert.Equal("Price firm", At(Write(new ListingAddComment { comment = "Price firm" }), "comment"));
         Question comment = Read<ListingAddCommentResponse>($"<ListingAddCommentResponse {Ns}><ListingAddCommentResult><Comment>Price firm</Comment><IsSellerComment>true</IsSellerComment></ListingAddCommentResult></ListingAddCommentResponse>").ListingAddCommentResult;
         Assert.Equal("Price firm", comment.Comment);
